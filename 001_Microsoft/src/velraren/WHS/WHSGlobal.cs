@@ -10,6 +10,12 @@ namespace velraren.WHS
         // Common success & failure codes
         // general function return success codes:
         public const int ERROR_SUCCESS = 0;
+        public const int NO_ERROR = 0;
+        /// <summary>
+        /// The Windows path length limit, used as the capacity of path and name buffers passed to
+        /// the native calls.
+        /// </summary>
+        public const int MAX_PATH = 260;
         /// <summary>
         /// Matches the Win32 error code of the same name, so values from the native layer can be
         /// compared against it directly.

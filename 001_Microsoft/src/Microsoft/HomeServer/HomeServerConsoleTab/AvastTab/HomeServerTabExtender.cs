@@ -25,6 +25,36 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
     using WHSAPI = Microsoft.HomeServer.SDK.Interop.v1;
     using Properties = AvastTabApp.Properties;
 
+    /// <summary>
+    /// Indexes of the status icons in the list view's image list, in the order InitializeControls
+    /// fills it.
+    /// </summary>
+    public enum SummaryIcon
+    {
+        Warning = 2,
+        Good = 3,
+        Error = 4,
+        Unknown = 5
+    }
+
+    /// <summary>
+    /// Indexes of the computer icons in the list view's image list.
+    /// </summary>
+    public enum ListIcon
+    {
+        Offline = 0,
+        Good = 1,
+        AtRisk = 6
+    }
+
+    /// <summary>
+    /// Sub-item slots of a list row that have no column.
+    /// </summary>
+    public enum ListItem
+    {
+        TagNumber = 9
+    }
+
     public class HomeServerTabExtender : IConsoleTab
     {
         // UI labels

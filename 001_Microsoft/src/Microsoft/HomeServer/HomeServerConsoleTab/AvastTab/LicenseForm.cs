@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.HomeServer.Controls;
-using avast;
 using velraren.WHS;
 
 namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab

@@ -468,10 +468,9 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 Cursor.Current = Cursors.WaitCursor;
 
 			    uint dwRes = WHSGlobal.NO_ERROR;
-                // The schedule is sent for every product except "Home Edition", even when the
-                // scheduler box is unchecked. Disabling is handled by the delete step that
-                // follows.
-                if (this.m_sProduct != "Home Edition")
+                // The schedule is sent for every product except "Home Edition", only while the
+                // scheduler box is checked. Disabling is handled by the delete step that follows.
+                if ((this.m_sProduct != "Home Edition")&&(this.EnableScheduler_checkBox.Checked==true))
                 {
                     // schedule task
 				    dwRes = WHSGlobal.whsScheduleTask(this.m_szComputerName, dwSensitivity, bArchives, dwAction, dwLaunchType, dwLaunchTime, dwOnDays);
