@@ -1,6 +1,6 @@
 // Stand-in for the engine's main console (aswEnhcd.exe), which the tab's toolbar starts from the
 // program directory. It only says that it started: on standard output, and as a line in
-// aswEnhcd.log beside itself.
+// aswEnhcd.log in the working directory it is given.
 using System;
 using System.IO;
 
@@ -12,7 +12,7 @@ namespace aswEnhcd
         {
             string szLine = DateTime.Now.ToString("G") + ": aswEnhcd started";
             Console.WriteLine(szLine);
-            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "aswEnhcd.log"), szLine + Environment.NewLine);
+            File.AppendAllText("aswEnhcd.log", szLine + Environment.NewLine);
         }
     }
 }
