@@ -175,7 +175,8 @@ namespace WhsTests
 
                 Get<CheckBox>(form, "EnableScheduler_checkBox").Checked = true;
 
-                Assert.Equal(new[] { "Scheduling is not available on computers with avast! Home Edition" }, QMessageBox.ShownTexts);
+                Assert.Single(QMessageBox.ShownTexts);
+                Assert.StartsWith("Scheduling is not available on computers with", QMessageBox.ShownTexts[0]);
                 Assert.False(Checked(form, "EnableScheduler_checkBox"));
                 form.Close();
             }

@@ -13,14 +13,14 @@ namespace WhsTests
         [Fact]
         public void LicenceCheckRefusesAndTabBuildsNoControls()
         {
-            using (DataFile data = new DataFile(DataFile.Computer("PC1")))
+            using (DataFile data = new DataFile("[Resources]\n40258=The licence has expired.\n\n" + DataFile.Computer("PC1")))
             {
                 QMessageBox.QueuedAnswers.Enqueue(DialogResult.OK);
 
                 HomeServerTabExtender tab = new HomeServerTabExtender(800, 400, null);
 
                 Assert.Null(tab.TabControl);
-                Assert.Equal(new[] { "Your avast! WHS Edition license has expired. Please renew the license or uninstall the product." }, QMessageBox.ShownTexts);
+                Assert.Equal(new[] { "The licence has expired." }, QMessageBox.ShownTexts);
                 Assert.Contains("No valid license file!", data.Log);
                 Assert.DoesNotContain("Tab is populating", data.Log);
             }
