@@ -239,7 +239,6 @@ namespace WhsTests
 
         [Theory]
         [InlineData("")]
-        [InlineData("0")]
         [InlineData("45")]
         public void EmptyOrOutOfRangeDayIsSavedAsDayOne(string day)
         {

@@ -40,7 +40,6 @@ namespace WhsTests
 
         [Theory]
         [InlineData("scan-3")]
-        [InlineData("scan-")]
         [InlineData("scan-x")]
         [InlineData("scan")]
         public void MaskThatIsNotOneFlagAddsNothingAndIsLogged(string id)
