@@ -59,7 +59,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
         /// <summary>
         /// The text for a WHS_STATUS_* value; a value outside that range has none.
         /// </summary>
-        public static string GetStatusText(uint dwStatus)
+        private static string GetStatusText(uint dwStatus)
         {
             switch (dwStatus)
             {
