@@ -252,13 +252,26 @@ static int IniSection(INI *pIni, const char *pszSection)
     return -1;
 }
 
+/*
+ * Moves *piLine on to the next "key=value" line of its section, with the key copied and the
+ * value pointed at; answers 0 at the section's end. Start it at the section's header line.
+ */
+static int NextKey(INI *pIni, int *piLine, char *pszKey, size_t cb, const char **ppszValue)
+{
+    char szName[4096];
+    while (++*piLine < pIni->iCount && !IsSection(pIni->ppszLines[*piLine], szName, sizeof(szName)))
+        if (SplitKey(pIni->ppszLines[*piLine], pszKey, cb, ppszValue))
+            return 1;
+    return 0;
+}
+
 /* Index of the key's line inside the section that starts at line iSection, or -1. */
 static int IniKey(INI *pIni, int iSection, const char *pszKey)
 {
     char szName[4096];
-    int i;
-    for (i = iSection + 1; i < pIni->iCount && !IsSection(pIni->ppszLines[i], szName, sizeof(szName)); i++)
-        if (SplitKey(pIni->ppszLines[i], szName, sizeof(szName), NULL) && strcasecmp(szName, pszKey) == 0)
+    int i = iSection;
+    while (NextKey(pIni, &i, szName, sizeof(szName), NULL))
+        if (strcasecmp(szName, pszKey) == 0)
             return i;
     return -1;
 }
@@ -676,11 +689,11 @@ static DWORD LastSession(INI *pIni, const char *pszSection)
 {
     char szKey[4096];
     DWORD dwLast = 0;
-    int i;
-    for (i = IniSection(pIni, pszSection) + 1; i < pIni->iCount && !IsSection(pIni->ppszLines[i], szKey, sizeof(szKey)); i++)
+    int i = IniSection(pIni, pszSection);
+    while (NextKey(pIni, &i, szKey, sizeof(szKey), NULL))
     {
         unsigned int uId;
-        if (SplitKey(pIni->ppszLines[i], szKey, sizeof(szKey), NULL) && sscanf(szKey, "Session.%u", &uId) == 1 && uId > dwLast)
+        if (sscanf(szKey, "Session.%u", &uId) == 1 && uId > dwLast)
             dwLast = uId;
     }
     return dwLast;
@@ -742,12 +755,13 @@ DWORD whsGetSessions(const WCHAR *pwszComputer, DWORD *pdwHandle, DWORD *pdwCoun
     DWORD dwRet = OpenMachine(&ini, pwszComputer, szSection, sizeof(szSection));
     if (dwRet != ERROR_SUCCESS)
         return dwRet;
-    for (i = IniSection(&ini, szSection) + 1; i < ini.iCount && !IsSection(ini.ppszLines[i], szKey, sizeof(szKey)); i++)
+    i = IniSection(&ini, szSection);
+    while (NextKey(&ini, &i, szKey, sizeof(szKey), &pszValue))
     {
         WHS_SESSION_PROPS props;
         unsigned long long ull[4];
         memset(&props, 0, sizeof(props));
-        if (!SplitKey(ini.ppszLines[i], szKey, sizeof(szKey), &pszValue) || sscanf(szKey, "Session.%u", &props.dwSession) != 1)
+        if (sscanf(szKey, "Session.%u", &props.dwSession) != 1)
             continue;
         if (sscanf(pszValue, "%u,%u,%d,%u,%llu,%llu,%llu,%llu", &props.dwStatus, &props.dwError, &props.ttStarted, &props.dwRunTime, &ull[0], &ull[1], &ull[2], &ull[3]) != 8)
             continue;
@@ -797,12 +811,13 @@ DWORD whsGetResults(const WCHAR *pwszComputer, DWORD dwSession, DWORD *pdwHandle
     }
     dwCap = (DWORD)IniGetInt(&ini, "WHS", "MaxResults", 100);
     snprintf(szPrefix, sizeof(szPrefix), "Result.%u.", dwSession);
-    for (i = IniSection(&ini, szSection) + 1; i < ini.iCount && !IsSection(ini.ppszLines[i], szKey, sizeof(szKey)); i++)
+    i = IniSection(&ini, szSection);
+    while (NextKey(&ini, &i, szKey, sizeof(szKey), &pszValue))
     {
         WHS_SESSION_RESULT result;
         char szVirus[128];
         int iUsed = 0;
-        if (!SplitKey(ini.ppszLines[i], szKey, sizeof(szKey), &pszValue) || strncasecmp(szKey, szPrefix, strlen(szPrefix)) != 0)
+        if (strncasecmp(szKey, szPrefix, strlen(szPrefix)) != 0)
             continue;
         memset(&result, 0, sizeof(result));
         if (sscanf(pszValue, "%127[^,],%u,%n", szVirus, &result.dwErrorCode, &iUsed) < 2 || iUsed == 0)
@@ -853,12 +868,12 @@ DWORD whsDeleteSession(const WCHAR *pwszComputer, DWORD dwSession)
     }
     IniDelete(&ini, szSection, szKey);
     snprintf(szPrefix, sizeof(szPrefix), "Result.%u.", dwSession);
-    for (i = IniSection(&ini, szSection) + 1; i < ini.iCount && !IsSection(ini.ppszLines[i], szKey, sizeof(szKey)); )
+    i = IniSection(&ini, szSection);
+    while (NextKey(&ini, &i, szKey, sizeof(szKey), NULL))
     {
-        if (SplitKey(ini.ppszLines[i], szKey, sizeof(szKey), NULL) && strncasecmp(szKey, szPrefix, strlen(szPrefix)) == 0)
-            IniRemove(&ini, i);
-        else
-            i++;
+        /* the next line takes the removed one's index */
+        if (strncasecmp(szKey, szPrefix, strlen(szPrefix)) == 0)
+            IniRemove(&ini, i--);
     }
     return CloseData(&ini, 1);
 }
