@@ -84,6 +84,19 @@ namespace WhsTests
             }
         }
 
+        [Fact]
+        public void ScheduleOfTypeZeroStillLoadsTheNotifications()
+        {
+            using (new DataFile(DataFile.Computer("PC1", "Schedule=2,0,0,0,0,0\nNotificationMask=1")))
+            {
+                SettingsForm form = Open("Pro Edition");
+
+                Assert.Equal(0, Get<ComboBox>(form, "SchedulingType_comboBox").SelectedIndex);
+                Assert.True(Checked(form, "NotifVirus_checkBox"));
+                form.Close();
+            }
+        }
+
         [Theory]
         [InlineData(0, "2")]
         [InlineData(1, "3,33300,110")]

@@ -1599,7 +1599,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         }
                     }
                     szRes = WHSGlobal.GetResourceByID(40276, "A scan of all active computers has been scheduled and will start in a few moments.\nMore info can be found in the Scan History window of each of the machines.");
-                    QMessageBox.Show(szRes, "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    QMessageBox.Show(szRes, "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)

@@ -99,9 +99,13 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 // leaves them disabled.
                 this.EnableScheduler_checkBox.Checked = bEnableScheduler;
                 // Launch types 2..5 (once, daily, weekly, monthly) map to combo indexes 0..3. The
-                // combo items are added in LoadResourceStrings, which must run first. The
-                // SelectedIndexChanged handler then shows the matching block of controls.
-                this.SchedulingType_comboBox.SelectedIndex = (int)dwLaunchType - 2;
+                // combo items are added in LoadResourceStrings, which must run first. Any other
+                // type, such as 0 from a failed call, selects "once". The SelectedIndexChanged
+                // handler then shows the matching block of controls.
+                if ((dwLaunchType >= 2) && (dwLaunchType <= 5))
+                    this.SchedulingType_comboBox.SelectedIndex = (int)dwLaunchType - 2;
+                else
+                    this.SchedulingType_comboBox.SelectedIndex = 0;
                 switch (dwLaunchType)
                 {
                     case 2: // once
@@ -419,8 +423,10 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         // saved.
                         if (this.LaunchDay_textBox.Text == "")
                             this.LaunchDay_textBox.Text="1";
-                        // The key filter admits only digits and control characters.
-                        uint dwDayInMonth = Convert.ToUInt32(this.LaunchDay_textBox.Text);
+                        // The key filter admits only digits and control characters, but pasted
+                        // text is not filtered. Text that is no number, or too large, reads as 0.
+                        uint dwDayInMonth = 0;
+                        UInt32.TryParse(this.LaunchDay_textBox.Text, out dwDayInMonth);
                         // Out-of-range days fall back to 1 rather than being rejected. For
                         // example, "45" is saved as day 1.
                         if ((dwDayInMonth < 1) || (dwDayInMonth > 31))
