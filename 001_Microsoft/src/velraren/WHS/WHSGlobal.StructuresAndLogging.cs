@@ -82,12 +82,12 @@ namespace velraren.WHS
 
         #region Members.
 
-        private static object somePrivateStaticObject = new Object();   ///< This object is use to synchronize the write process.
+        private static object m_LogLock = new Object();   ///< This object is use to synchronize the write process.
         /// <summary>
-        /// The builder's capacity reuses ID_DLG_VIRUS_LIST; while it stays empty, LogMessageToFile
+        /// The builder holds up to MAX_PATH characters; while it stays empty, LogMessageToFile
         /// writes beside the current directory instead.
         /// </summary>
-        public static StringBuilder m_szLogPath = new StringBuilder(ID_DLG_VIRUS_LIST);
+        public static StringBuilder m_szLogPath = new StringBuilder(MAX_PATH);
 
         #endregion
 
@@ -105,8 +105,8 @@ namespace velraren.WHS
             {
                 // Capacity and the length passed to the native call must stay equal, or the native
                 // side may write past the buffer.
-                StringBuilder szBuf = new StringBuilder(ID_DLG_VIRUS_LIST);
-                uint error = whsGetResourceById((uint)iID, szBuf, ID_DLG_VIRUS_LIST);
+                StringBuilder szBuf = new StringBuilder(MAX_PATH);
+                uint error = whsGetResourceById((uint)iID, szBuf, MAX_PATH);
                 // A nonzero code is only logged; the buffer is still checked, so any text it holds
                 // is returned.
                 if (error != 0)
@@ -141,7 +141,7 @@ namespace velraren.WHS
         {
             // One lock serializes every writer, so concurrent lines never interleave and two
             // writers never open the file at once.
-            lock (somePrivateStaticObject)
+            lock (m_LogLock)
             {
                 string exePath = System.IO.Directory.GetCurrentDirectory();
 
