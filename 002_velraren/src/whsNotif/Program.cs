@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.IO;
 using Microsoft.HomeServer.SDK.Interop.v1;
+using velraren.WHS;
 
 namespace whsNotif
 {
@@ -188,27 +189,27 @@ namespace whsNotif
                     switch (send_msg_mask)
                     {
                         case WHS_NOTIF_VIRUS:
-                            header = GetResourceByID(40260, WHS_NotifVirus_Header_DEFAULT);
-                            text = GetResourceByID(40264, WHS_NotifVirus_Text_DEFAULT);
+                            header = GetResourceByID(WHSGlobal.IDS_WHS_NotifVirus_Header, WHS_NotifVirus_Header_DEFAULT);
+                            text = GetResourceByID(WHSGlobal.IDS_WHS_NotifVirus_Text, WHS_NotifVirus_Text_DEFAULT);
                             break;
                         case WHS_NOTIF_LICENSE:
-                            header = GetResourceByID(40261, WHS_NotifLicense_Header_DEFAULT);
-                            text = GetResourceByID(40265, WHS_NotifLicense_Text_DEFAULT);
+                            header = GetResourceByID(WHSGlobal.IDS_WHS_NotifLicense_Header, WHS_NotifLicense_Header_DEFAULT);
+                            text = GetResourceByID(WHSGlobal.IDS_WHS_NotifLicense_Text, WHS_NotifLicense_Text_DEFAULT);
                             break;
                         case WHS_NOTIF_UPDATEERR:
-                            header = GetResourceByID(40262, WHS_NotifUpdateError_Header_DEFAULT);
-                            text = GetResourceByID(40266, WHS_NotifUpdateError_Text_DEFAULT);
+                            header = GetResourceByID(WHSGlobal.IDS_WHS_NotifUpdateError_Header, WHS_NotifUpdateError_Header_DEFAULT);
+                            text = GetResourceByID(WHSGlobal.IDS_WHS_NotifUpdateError_Text, WHS_NotifUpdateError_Text_DEFAULT);
                             // Update errors are the only type raised as critical. All other types
                             // stay at warning.
                             severity = WHS_Notification_Severity.WHS_Notification_Severity_Critical;
                             break;
                         case WHS_NOTIF_TURNEDOFF:
-                            header = GetResourceByID(40263, WHS_NotifTurnedOff_Header_DEFAULT);
-                            text = GetResourceByID(40267, WHS_NotifTurnedOff_Text_DEFAULT);
+                            header = GetResourceByID(WHSGlobal.IDS_WHS_NotifTurnedOff_Header, WHS_NotifTurnedOff_Header_DEFAULT);
+                            text = GetResourceByID(WHSGlobal.IDS_WHS_NotifTurnedOff_Text, WHS_NotifTurnedOff_Text_DEFAULT);
                             break;
                         case WHS_NOTIF_NEWVER:
-                            header = GetResourceByID(40293, WHS_NotifNewVersionWHS_Header_DEFAULT);
-                            text = GetResourceByID(40294, WHS_NotifNewVersionWHS_Text_DEFAULT);
+                            header = GetResourceByID(WHSGlobal.IDS_WHS_NotifNewVersionWHS_Header, WHS_NotifNewVersionWHS_Header_DEFAULT);
+                            text = GetResourceByID(WHSGlobal.IDS_WHS_NotifNewVersionWHS_Text, WHS_NotifNewVersionWHS_Text_DEFAULT);
                             break;
                         default:
                             LogMessageToFile("whsNotif: Invalid unique identificator:");

@@ -1081,42 +1081,42 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 m_topBar.Dock = System.Windows.Forms.DockStyle.Top;
 
                 // top bar
-                String szRes1 = WHSGlobal.GetResourceByID(40226, "&Properties");
+                String szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_propsButton, "&Properties");
                 m_propsButton = new ConsoleToolBarButton(szRes1);
                 m_propsButton.Image = Properties.Resources.properties.ToBitmap();
                 m_propsButton.Click += new EventHandler(propsButton_Click);
                 m_propsButton.Enabled = false;
                 m_topBar.Items.Add(m_propsButton);
 
-                szRes1 = WHSGlobal.GetResourceByID(40230, "Scan &history");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_historyButton, "Scan &history");
                 m_historyButton = new ConsoleToolBarButton(szRes1);
                 m_historyButton.Image = Properties.Resources.histor.ToBitmap();
                 m_historyButton.Click += new EventHandler(historyButton_Click);
                 m_historyButton.Enabled = false;
                 m_topBar.Items.Add(m_historyButton);
 
-                szRes1 = WHSGlobal.GetResourceByID(40227, "&Refresh");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_refreshButton, "&Refresh");
                 m_refreshButton = new ConsoleToolBarButton(szRes1);
                 m_refreshButton.Image = Properties.Resources.refresh.ToBitmap();
                 m_refreshButton.Click += new EventHandler(refreshButton_Click);
                 m_refreshButton.Enabled = true;
                 m_topBar.Items.Add(m_refreshButton);
 
-                szRes1 = WHSGlobal.GetResourceByID(40228, "Sca&n all");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_scanallButton, "Sca&n all");
                 m_scanallButton = new ConsoleToolBarButton(szRes1);
                 m_scanallButton.Image = Properties.Resources.scan.ToBitmap();
                 m_scanallButton.Click += new EventHandler(scanallButton_Click);
                 m_scanallButton.Enabled = true;
                 m_topBar.Items.Add(m_scanallButton);
 
-                szRes1 = WHSGlobal.GetResourceByID(40229, "&Licensing");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_licensingButton, "&Licensing");
                 m_licensingButton = new ConsoleToolBarButton(szRes1);
                 m_licensingButton.Image = Properties.Resources.licence.ToBitmap();
                 m_licensingButton.Click += new EventHandler(licensingButton_Click);
                 m_licensingButton.Enabled = true;
                 m_topBar.Items.Add(m_licensingButton);
 
-                szRes1 = WHSGlobal.GetResourceByID(40292, "Start main &avast console");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_startVelrarenButton, "Start main &avast console");
                 m_startAvastButton = new ConsoleToolBarButton(szRes1);
                 m_startAvastButton.Image = Properties.Resources.avast.ToBitmap();
                 m_startAvastButton.Click += new EventHandler(startAvastButton_Click);
@@ -1125,12 +1125,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 m_topBar.Items.Add(m_startAvastButton);
 
                 // context menu labels
-                m_strTurnOnShields = WHSGlobal.GetResourceByID(40232, "&Turn on Shields");
-                m_strTurnOffShields = WHSGlobal.GetResourceByID(40233, "&Turn off Shields");
+                m_strTurnOnShields = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ToolStripMenuItemTurnOnShields, "&Turn on Shields");
+                m_strTurnOffShields = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ToolStripMenuItemTurnOffShields, "&Turn off Shields");
 
-                m_strActive = WHSGlobal.GetResourceByID(40271, "Active");
-                m_strOff = WHSGlobal.GetResourceByID(40272, "Off");
-                m_strUnknown = WHSGlobal.GetResourceByID(40273, "unknown");
+                m_strActive = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_StateActive, "Active");
+                m_strOff = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_StateOff, "Off");
+                m_strUnknown = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_StateUnknown, "unknown");
 
                 ///// main list view /////
                 m_ListView = new FancyListView();
@@ -1183,19 +1183,19 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
 
                 this.m_ToolStripMenuItemProperties.Name = "avast!_main_1";
                 this.m_ToolStripMenuItemProperties.Size = new System.Drawing.Size(99, 22);
-                szRes1 = WHSGlobal.GetResourceByID(40235, "&Properties");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ToolStripMenuItemScheduleScan, "&Properties");
                 this.m_ToolStripMenuItemProperties.Text = szRes1;
                 this.m_ToolStripMenuItemProperties.Image = Properties.Resources.properties2.ToBitmap();
 
                 this.m_ToolStripMenuItemViewHistory.Name = "avast!_main_2";
                 this.m_ToolStripMenuItemViewHistory.Size = new System.Drawing.Size(99, 22);
-                szRes1 = WHSGlobal.GetResourceByID(40236, "&View scan history");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ToolStripMenuItemViewHistory, "&View scan history");
                 this.m_ToolStripMenuItemViewHistory.Text = szRes1;
                 this.m_ToolStripMenuItemViewHistory.Image = Properties.Resources.history.ToBitmap();
 
                 this.m_ToolStripMenuItemUpdateNow.Name = "avast!_main_3";
                 this.m_ToolStripMenuItemUpdateNow.Size = new System.Drawing.Size(99, 22);
-                szRes1 = WHSGlobal.GetResourceByID(40231, "&Update VPS");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ToolStripMenuItemUpdateNow, "&Update VPS");
                 this.m_ToolStripMenuItemUpdateNow.Text = szRes1;
                 this.m_ToolStripMenuItemUpdateNow.Enabled = false;
                 this.m_ToolStripMenuItemUpdateNow.Image = Properties.Resources.update.ToBitmap();
@@ -1207,24 +1207,24 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
 
                 this.m_ToolStripMenuItemScanNow.Name = "avast!_main_5";
                 this.m_ToolStripMenuItemScanNow.Size = new System.Drawing.Size(99, 22);
-                szRes1 = WHSGlobal.GetResourceByID(40234, "Run a &Scan");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ToolStripMenuItemScanNow, "Run a &Scan");
                 this.m_ToolStripMenuItemScanNow.Text = szRes1;
                 this.m_ToolStripMenuItemScanNow.Image = Properties.Resources.scan2.ToBitmap();
 
                 ///// define columns /////
-                szRes1 = WHSGlobal.GetResourceByID(40237, "Name");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ListView_Column_Name, "Name");
                 this.m_ListView.Columns.Add(szRes1, 150);
-                szRes1 = WHSGlobal.GetResourceByID(40238, "Description");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ListView_Column_Description, "Description");
                 this.m_ListView.Columns.Add(szRes1, 190);
-                szRes1 = WHSGlobal.GetResourceByID(40239, "Operating System");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ListView_Column_OperatingSystem, "Operating System");
                 this.m_ListView.Columns.Add(szRes1, 150);
-                szRes1 = WHSGlobal.GetResourceByID(40240, "Avast! version");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ListView_Column_velraren_version, "Avast! version");
                 this.m_ListView.Columns.Add(szRes1, 130);
-                szRes1 = WHSGlobal.GetResourceByID(40241, "VPS version");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ListView_Column_vps_version, "VPS version");
                 this.m_ListView.Columns.Add(szRes1, 140);
-                szRes1 = WHSGlobal.GetResourceByID(40242, "Protection status");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ListView_Column_Protection, "Protection status");
                 this.m_ListView.Columns.Add(szRes1, 100);
-                szRes1 = WHSGlobal.GetResourceByID(40243, "License Expiration");
+                szRes1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MainForm_ListView_Column_Expiration, "License Expiration");
                 this.m_ListView.Columns.Add(szRes1, 85);
 
                 m_ListView.Sorting = System.Windows.Forms.SortOrder.Ascending;
@@ -1451,7 +1451,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                     if (iRet != 0)
                     {
                         WHSGlobal.LogMessageToFile("Error during communication (whsUpdate) with " + szComputerName + " : " + iRet.ToString());
-                        String szRes = WHSGlobal.GetResourceByID(40277, "Error during communication with");
+                        String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ErrorCommunication, "Error during communication with");
                         QMessageBox.Show(szRes + " " + szComputerName + "; whsUpdate : " + iRet.ToString(), "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else
@@ -1483,12 +1483,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         if (iRet == 86)
                         {
                             // wrong password
-                            String szRes = WHSGlobal.GetResourceByID(40291, "The Shields could not be stopped because avast! configuration changes on the machine are password protected.\nPlease stop the Shields locally.");
+                            String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ShieldsPasswordProtected, "The Shields could not be stopped because avast! configuration changes on the machine are password protected.\nPlease stop the Shields locally.");
                             QMessageBox.Show(szRes, "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         else
                         {
-                            String szRes = WHSGlobal.GetResourceByID(40277, "Error during communication with");
+                            String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ErrorCommunication, "Error during communication with");
                             QMessageBox.Show(szRes + " " + szComputerName + "; whsStartStopResident - " + bStatus.ToString() + " : " + iRet.ToString(), "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         WHSGlobal.LogMessageToFile("Error during communication (whsStartStopResident " + bStatus.ToString() + ") with " + szComputerName + " : " + iRet.ToString());
@@ -1501,14 +1501,14 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
 
                 if (e.ClickedItem == m_ToolStripMenuItemScanNow)
                 {
-                    String szRes = WHSGlobal.GetResourceByID(40274, "This command will schedule a scan for this computer.\nThe scan can take a considerable amount of time.\n\nAre you sure?");
+                    String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ScanConfirmation, "This command will schedule a scan for this computer.\nThe scan can take a considerable amount of time.\n\nAre you sure?");
                     DialogResult res = QMessageBox.Show(szRes, "Avast! WHS Edition", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     if (res == DialogResult.Yes)
                     {
                         // The scan is scheduled on a pool thread. The confirmation message appears
                         // straight away and does not wait for the schedule call to finish.
                         ThreadPool.QueueUserWorkItem(new WaitCallback(ScanWorkThread), szComputerName);
-                        szRes = WHSGlobal.GetResourceByID(40275, "The scan has been scheduled and will start in a few moments.\nMore info can be found in the Scan History window.");
+                        szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ScanInfo, "The scan has been scheduled and will start in a few moments.\nMore info can be found in the Scan History window.");
                         QMessageBox.Show(szRes, "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
@@ -1583,7 +1583,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
         {
             try
             {
-                String szRes = WHSGlobal.GetResourceByID(40244, "This command will schedule a scan of all active computers.\n\nAre you sure?");
+                String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ScanAllConfirmation, "This command will schedule a scan of all active computers.\n\nAre you sure?");
                 DialogResult res = QMessageBox.Show(szRes, "Avast! WHS Edition", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (res == DialogResult.Yes)
                 {
@@ -1598,7 +1598,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                             }
                         }
                     }
-                    szRes = WHSGlobal.GetResourceByID(40276, "A scan of all active computers has been scheduled and will start in a few moments.\nMore info can be found in the Scan History window of each of the machines.");
+                    szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ScanAllInfo, "A scan of all active computers has been scheduled and will start in a few moments.\nMore info can be found in the Scan History window of each of the machines.");
                     QMessageBox.Show(szRes, "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
@@ -1706,7 +1706,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
             UInt32 iRet = WHSGlobal.whsGetStatus(szComputerName, ref sStatus);
             if (iRet != 0)
             {
-                String szRes = WHSGlobal.GetResourceByID(40277, "Error during communication with");
+                String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ErrorCommunication, "Error during communication with");
                 QMessageBox.Show(szRes + " " + szComputerName + ": " + iRet.ToString(), "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 ThreadPool.QueueUserWorkItem(new WaitCallback(FillInternalInfoWorkThread), szComputerName);
                 return;
@@ -1727,7 +1727,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
             UInt32 iRet = WHSGlobal.whsGetStatus(szComputerName, ref sStatus);
             if (iRet != 0)
             {
-                String szRes = WHSGlobal.GetResourceByID(40277, "Error during communication with");
+                String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ErrorCommunication, "Error during communication with");
                 QMessageBox.Show(szRes + " " + szComputerName + ": " + iRet.ToString(), "Avast! WHS Edition", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 ThreadPool.QueueUserWorkItem(new WaitCallback(FillInternalInfoWorkThread), szComputerName);
                 return;

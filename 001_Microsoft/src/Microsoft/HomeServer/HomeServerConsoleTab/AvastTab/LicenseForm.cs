@@ -146,40 +146,40 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
             {
                 // Localize controls        
                 string szSection;
-                szSection = WHSGlobal.GetResourceByID(40177, "&Deploy avast! Professioanal Edition license to all computers");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseDeploy_button, "&Deploy avast! Professioanal Edition license to all computers");
                 LicenseDeploy_button.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40178, "avast! Professional licenses valid till:");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicensePROvalid_label, "avast! Professional licenses valid till:");
                 LicensePROvalid_label.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40176, "avast! Professional licenses available:");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicensePROavailable_label, "avast! Professional licenses available:");
                 LicensePROavailable_label.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40175, "avast! WHS license valid till:");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseWHSvalid_label, "avast! WHS license valid till:");
                 LicenseWHSvalid_label.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40174, "Customer number:");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseCustomerNo_label, "Customer number:");
                 LicenseCustomerNo_label.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40173, "Company:");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseCompany_label, "Company:");
                 LicenseCompany_label.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40172, "License holder:");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseHolder_label, "License holder:");
                 LicenseHolder_label.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40179, "License information");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseInfo_label, "License information");
                 LicenseInfo_label.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40170, "OK");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_OK_button, "OK");
                 LicenseOK_button.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40171, "&Insert license file...");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseInsertFile_button, "&Insert license file...");
                 LicenseInsertFile_button.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40180, "avast! WHS license information");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseInfo_form, "avast! WHS license information");
                 this.Text = szSection;
 
-                szSection = WHSGlobal.GetResourceByID(40278, "Purchase/renew avast! WHS Edition licenses");
+                szSection = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseHelp_linkLabel, "Purchase/renew avast! WHS Edition licenses");
                 linkLabel.Text = szSection;
             }
             catch (Exception Ex)

@@ -239,112 +239,112 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 string sLocalized = "";
 
                 // buttons
-                sLocalized = WHSGlobal.GetResourceByID(40170, "OK");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_OK_button, "OK");
                 this.OK_button.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40181, "Cancel");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Cancel_button, "Cancel");
                 this.Cancel_button.Text = sLocalized;
 
                 // configuration page
-                sLocalized = WHSGlobal.GetResourceByID(40204, "Saturday");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Saturday_checkBox, "Saturday");
                 this.Saturday_checkBox.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40183, "Scan Scheduler");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ScanConfiguration_label, "Scan Scheduler");
                 this.ScanConfiguration_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40184, "Scan sensitivity:");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Sensitivity_label, "Scan sensitivity:");
                 this.Sensitivity_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40185, "L&ow");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LowSensitivity_radiobutton, "L&ow");
                 this.SensitivityLow_radioButton.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40186, "&Medium");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_MediumSensitivity_radiobutton, "&Medium");
                 this.SensitivityMedium_radioButton.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40187, "&High");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_HighSensitivity_radiobutton, "&High");
                 this.SensitivityHigh_radioButton.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40191, "If an infected file is found, then:");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Action_label, "If an infected file is found, then:");
                 this.Action_label.Text = sLocalized;
                 // Item order must stay once, daily, weekly, monthly. The index plus 2 is the
                 // launch type sent to and read from the computer.
-                String day_0 = WHSGlobal.GetResourceByID(40192, "once");
-                String day_1 = WHSGlobal.GetResourceByID(40193, "daily");
-                String day_2 = WHSGlobal.GetResourceByID(40194, "weekly");
-                String day_3 = WHSGlobal.GetResourceByID(40195, "monthly");
+                String day_0 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeOnce_comboBox, "once");
+                String day_1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeDaily_comboBox, "daily");
+                String day_2 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeWeekly_comboBox, "weekly");
+                String day_3 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeMonthly_comboBox, "monthly");
                 // AddRange appends, so this method must run only once per form, or the items would
                 // repeat and the index mapping would shift.
                 this.SchedulingType_comboBox.Items.AddRange(new Object[4] { day_0, day_1, day_2, day_3 });
-                sLocalized = WHSGlobal.GetResourceByID(40188, "&Report only");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ActionReport_radioButton, "&Report only");
                 this.ActionReport_radioButton.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40189, "Move to &chest");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ActionMove_radioButton, "Move to &chest");
                 this.ActionMove_radioButton.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40190, "&Delete");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ActionDelete_radioButton, "&Delete");
                 this.ActionDelete_radioButton.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40196, "scan &archives");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_checkBoxArchives, "scan &archives");
                 this.checkBoxArchives.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40197, "Launch time:");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LaunchTime_label, "Launch time:");
                 this.LaunchTime_label.Text = sLocalized;
                 // The order Sunday..Saturday is the weekday index stored in the weekly launch
                 // time. It differs from the bit order of the day mask, which starts at Monday.
-                String weekday_0 = WHSGlobal.GetResourceByID(40198, "Sunday");
+                String weekday_0 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Sunday_checkBox, "Sunday");
                 this.Sunday_checkBox.Text = weekday_0;
-                String weekday_1 = WHSGlobal.GetResourceByID(40199, "Monday");
+                String weekday_1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Monday_checkBox, "Monday");
                 this.Monday_checkBox.Text = weekday_1;
-                String weekday_2 = WHSGlobal.GetResourceByID(40200, "Tuesday");
+                String weekday_2 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Tuesday_checkBox, "Tuesday");
                 this.Tuesday_checkBox.Text = weekday_2;
-                String weekday_3 = WHSGlobal.GetResourceByID(40201, "Wednesday");
+                String weekday_3 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Wednesday_checkBox, "Wednesday");
                 this.Wednesday_checkBox.Text = weekday_3;
-                String weekday_4 = WHSGlobal.GetResourceByID(40202, "Thursday");
+                String weekday_4 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Thursday_checkBox, "Thursday");
                 this.Thursday_checkBox.Text = weekday_4;
-                String weekday_5 = WHSGlobal.GetResourceByID(40203, "Friday");
+                String weekday_5 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Friday_checkBox, "Friday");
                 this.Friday_checkBox.Text = weekday_5;
-                String weekday_6 = WHSGlobal.GetResourceByID(40204, "Saturday");
+                String weekday_6 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Saturday_checkBox, "Saturday");
                 this.Saturday_checkBox.Text = weekday_6;
-                sLocalized = WHSGlobal.GetResourceByID(40206, "Launch weekday:");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LaunchWeekday_label, "Launch weekday:");
                 this.LaunchWeekday_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40205, "Launch day (1-31):");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LaunchDay_label, "Launch day (1-31):");
                 this.LaunchDay_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40207, "&Schedule scans on this machine");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_EnableScheduler_checkBox, "&Schedule scans on this machine");
                 this.EnableScheduler_checkBox.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40208, "Notifications");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Notifications_label, "Notifications");
                 this.Notifications_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40209, "&Virus found");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_NotifVirus_checkBox, "&Virus found");
                 this.NotifVirus_checkBox.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40210, "E&rror during update");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_NotifErrorUpdate_checkBox, "E&rror during update");
                 this.NotifErrorUpdate_checkBox.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40211, "&Expired license");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_NotifLicenseExpired_checkBox, "&Expired license");
                 this.NotifLicenseExpired_checkBox.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40212, "&Protection turned off");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_NotifProtectionOff_checkBox, "&Protection turned off");
                 this.NotifProtectionOff_checkBox.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40295, "&New program update available");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_NotifNewVer_checkBox, "&New program update available");
                 this.NotifNewVer_checkBox.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40213, "Current product: ");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_CurrentProductInstalled_label, "Current product: ");
                 this.CurrentProductInstalled_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40214, "Licensing");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_Licensing_label, "Licensing");
                 this.Licensing_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40215, "Schedule type:");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingType_label, "Schedule type:");
                 this.SchedulingType_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40280, "The scan scheduler allows you to run a virus scan of the machine at a selected time.");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ScanTabDesc_label, "The scan scheduler allows you to run a virus scan of the machine at a selected time.");
                 this.ScanTabDesc_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40281, "By means of notifications, avast! can report various events to the WHS system as soon as they take place.");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_NotifTabDesc_label, "By means of notifications, avast! can report various events to the WHS system as soon as they take place.");
                 this.NotifTabDesc_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40282, "Please use the following box to insert a new avast! license key to the machine.");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicTabDesc_label, "Please use the following box to insert a new avast! license key to the machine.");
                 this.LicTabDesc_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40283, "Report following events:");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ReportEvents_label, "Report following events:");
                 this.ReportEvents_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40284, "License key:");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicenseKey_label, "License key:");
                 this.LicenseKey_label.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40285, "Learn more about avast! WHS Edition licensing");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_LicTab_linkLabel, "Learn more about avast! WHS Edition licensing");
                 this.LicTab_linkLabel.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40286, "Learn more about notifications");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_NotifTab_linkLabel, "Learn more about notifications");
                 this.NotifTab_linkLabel.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40287, "Learn more about scheduled scanning");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ScanTab_linkLabel, "Learn more about scheduled scanning");
                 this.ScanTab_linkLabel.Text = sLocalized;
 
                 // dialog and form caption
-                sLocalized = WHSGlobal.GetResourceByID(40216, "avast! WHS Edition Settings");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SettingsInfo_form, "avast! WHS Edition Settings");
                 // The computer name prefixes the caption so that dialogs for several machines can
                 // be told apart.
                 this.Text = this.m_szComputerName + ": " + sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40288, " Scan Scheduler ");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_tabPageScan, " Scan Scheduler ");
                 this.tabPageScan.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40290, " Licensing ");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_tabPageLicensing, " Licensing ");
                 this.tabPageLicensing.Text = sLocalized;
-                sLocalized = WHSGlobal.GetResourceByID(40289, " Notifications ");
+                sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_tabPageNotifications, " Notifications ");
                 this.tabPageNotifications.Text = sLocalized;
                 // Same Sunday-first order as the weekday index used when saving a weekly schedule.
                 this.LaunchWeekday_comboBox.Items.AddRange(new Object[7] { weekday_0, weekday_1, weekday_2, weekday_3, weekday_4, weekday_5, weekday_6 });
@@ -701,7 +701,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 // message is shown only once.
                 if ((this.EnableScheduler_checkBox.Checked==true)&&(this.m_sProduct == "Home Edition"))
                 {
-                    String unavailable = WHSGlobal.GetResourceByID(40296, "Scheduling is not available on computers with avast! Home Edition");
+                    String unavailable = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ScheduleIsNotAvailable, "Scheduling is not available on computers with avast! Home Edition");
                     QMessageBox.Show(unavailable, "Avast! WHS Edition");
                     this.EnableScheduler_checkBox.Checked = false;
                 }
