@@ -58,7 +58,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
     public class HomeServerTabExtender : IConsoleTab
     {
         // UI labels
-        private Object thisLock = new Object();
+        private Object m_ListViewLock = new Object();
 
         private String m_strTurnOnShields = "";
         private String m_strTurnOffShields = "";
@@ -154,7 +154,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 sComputer.bLogGetStatusError = pass.bLogGetStatusError;
             }
         };
-        public delegate void ComputerInfoEventsHandler(object sender, ComputerInfoEvents sComputerName);
+        public delegate void ComputerInfoEventsHandler(object sender, ComputerInfoEvents e);
         private int m_iRefreshInterval;
 
         private int m_width;
@@ -186,8 +186,8 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
         /// </summary>
         private int m_iCurrentIndex = -1;
         /// <summary>
-        /// This lock guards the entries and their fields. thisLock guards access to the ListView
-        /// items.
+        /// This lock guards the entries and their fields. m_ListViewLock guards access to the
+        /// ListView items.
         /// </summary>
         private ArrayList m_ComputerList = new ArrayList();
 
@@ -500,17 +500,17 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                             // Product codes 1, 2 and 3 map to edition names. Any other code leaves
                             // the "unknown" label, and the version column then shows "unknown" as
                             // well.
-                            if (sStatus.dwProduct == 1)
+                            if (sStatus.dwProduct == WHSGlobal.WHS_PRODUCT_HOME)
                             {
-                                i.sProduct = "Home Edition";
+                                i.sProduct = WHSGlobal.WHS_PRODUCT_HOME_LABEL;
                             }
-                            if (sStatus.dwProduct == 2)
+                            if (sStatus.dwProduct == WHSGlobal.WHS_PRODUCT_PRO)
                             {
-                                i.sProduct = "Pro Edition";
+                                i.sProduct = WHSGlobal.WHS_PRODUCT_PRO_LABEL;
                             }
-                            if (sStatus.dwProduct == 3)
+                            if (sStatus.dwProduct == WHSGlobal.WHS_PRODUCT_SERVER)
                             {
-                                i.sProduct = "WHS Edition";
+                                i.sProduct = WHSGlobal.WHS_PRODUCT_WHS_LABEL;
                             }
                             if(i.sProduct != m_strUnknown)
                             {
@@ -631,7 +631,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 }
 
                 // set schedule to now
-                iRet = WHSGlobal.whsScheduleTask((String)szComputerName, iScanPriority, bScanFull, iDay, 1, 0, iSchedulingInfo);
+                iRet = WHSGlobal.whsScheduleTask((String)szComputerName, iScanPriority, bScanFull, iDay, WHSGlobal.WHS_SCHED_NOW, 0, iSchedulingInfo);
                 if (iRet != 0)
                 {
                     WHSGlobal.LogMessageToFile("Error during communication (whsScheduleTask) with " + (String)szComputerName + " : " + iRet.ToString());
@@ -659,7 +659,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
             {
                 Boolean bFound = false;
 
-                lock (thisLock)
+                lock (m_ListViewLock)
                 {
                     // update online and licensing stats
                     bool bItemChanged = false;
@@ -860,8 +860,8 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                                 InternalComputerInfo i = (InternalComputerInfo)m_ComputerList[currentIndex];
                                 // Properties and history are enabled only for a selected machine
                                 // that is online.
-                                m_propsButton.Enabled = (i.IsOnline != 0) ? true : false;
-                                m_historyButton.Enabled = (i.IsOnline != 0) ? true : false;
+                                m_propsButton.Enabled = i.IsOnline != 0;
+                                m_historyButton.Enabled = i.IsOnline != 0;
                             }
                             else
                             {
@@ -899,7 +899,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
         {
             m_propsButton.Enabled = false;
             m_historyButton.Enabled = false;
-            lock (thisLock)
+            lock (m_ListViewLock)
             {
                 m_ListView.Items.Clear();
             }
@@ -968,7 +968,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         m_ComputerList.Add(entry);
                     }
 
-                    lock (thisLock)
+                    lock (m_ListViewLock)
                     {
                         lvi.ForeColor = CommonSettings.FancyListViewDisabledItemTextColor;
 
@@ -1041,7 +1041,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 m_ComputerList.Add(entry0);
             }
 
-            lock (thisLock)
+            lock (m_ListViewLock)
             {
                 lvi0.ForeColor = CommonSettings.FancyListViewDisabledItemTextColor;
 
@@ -1264,12 +1264,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 // The index is reset first, so an exception or an empty selection leaves no
                 // selection.
                 m_iCurrentIndex = -1;
-                lock (thisLock)
+                lock (m_ListViewLock)
                 {
                     ListView.SelectedListViewItemCollection selectedItems = m_ListView.SelectedItems;
 
-                    m_propsButton.Enabled = (selectedItems.Count == 0) ? false : true;
-                    m_historyButton.Enabled = (selectedItems.Count == 0) ? false : true;
+                    m_propsButton.Enabled = selectedItems.Count != 0;
+                    m_historyButton.Enabled = selectedItems.Count != 0;
 
                     foreach (ListViewItem item in selectedItems)
                     {
@@ -1282,8 +1282,8 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                     if (m_iCurrentIndex != -1)
                     {
                         InternalComputerInfo i = (InternalComputerInfo)m_ComputerList[m_iCurrentIndex];
-                        m_propsButton.Enabled = (i.IsOnline != 0) ? true : false;
-                        m_historyButton.Enabled = (i.IsOnline != 0) ? true : false;
+                        m_propsButton.Enabled = i.IsOnline != 0;
+                        m_historyButton.Enabled = i.IsOnline != 0;
                     }
                     else
                     {
@@ -1349,7 +1349,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 if (e.Button == System.Windows.Forms.MouseButtons.Right && m_iCurrentIndex != -1)
                 {
                     // Show the context menu.
-                    lock (thisLock)
+                    lock (m_ListViewLock)
                     {
                         System.Drawing.Point controlMousePosition = m_ListView.PointToClient(System.Windows.Forms.Control.MousePosition);
                         m_contextMenuStrip.Show(m_ListView, controlMousePosition);
@@ -1394,11 +1394,11 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                     // Every menu action needs the remote machine, so all items are disabled while
                     // it is offline. The shield item's text and icon still follow the last known
                     // resident state.
-                    m_ToolStripMenuItemProperties.Enabled = (iOnline == 0) ? false : true;
-                    m_ToolStripMenuItemViewHistory.Enabled = (iOnline == 0) ? false : true;
-                    m_ToolStripMenuItemUpdateNow.Enabled = (iOnline == 0) ? false : true;
-                    m_ToolStripMenuItemScanNow.Enabled = (iOnline == 0) ? false : true;
-                    m_ToolStripMenuItemTurnOnOffShields.Enabled = (iOnline == 0) ? false : true;
+                    m_ToolStripMenuItemProperties.Enabled = iOnline != 0;
+                    m_ToolStripMenuItemViewHistory.Enabled = iOnline != 0;
+                    m_ToolStripMenuItemUpdateNow.Enabled = iOnline != 0;
+                    m_ToolStripMenuItemScanNow.Enabled = iOnline != 0;
+                    m_ToolStripMenuItemTurnOnOffShields.Enabled = iOnline != 0;
                 }
             }
             catch (Exception ex)
@@ -1477,10 +1477,10 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
 
                     if (iRet != 0)
                     {
-                        // Return code 86 is shown to the user as the password-protected case with
-                        // its own message. All other non-zero codes get the generic communication
-                        // error.
-                        if (iRet == 86)
+                        // ERROR_INVALID_PASSWORD is shown to the user as the password-protected case
+                        // with its own message. All other non-zero codes get the generic
+                        // communication error.
+                        if (iRet == WHSGlobal.ERROR_INVALID_PASSWORD)
                         {
                             // wrong password
                             String szRes = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ShieldsPasswordProtected, "The Shields could not be stopped because avast! configuration changes on the machine are password protected.\nPlease stop the Shields locally.");
