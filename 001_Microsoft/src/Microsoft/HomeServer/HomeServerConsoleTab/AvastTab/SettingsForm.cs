@@ -52,7 +52,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 // Stays empty for "WHS Edition", so the license comparison on OK sees an unchanged
                 // empty key unless the user types one.
                 this.m_szCurrentLicense = "";
-                if (sProduct != "WHS Edition")
+                if (sProduct != WHSGlobal.WHS_PRODUCT_WHS_LABEL)
                 {
 				    // get info about the current license key
 				    StringBuilder szLicense = new StringBuilder(WHSGlobal.MAX_PATH);
@@ -102,13 +102,13 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 // combo items are added in LoadResourceStrings, which must run first. Any other
                 // type, such as 0 from a failed call, selects "once". The SelectedIndexChanged
                 // handler then shows the matching block of controls.
-                if ((dwLaunchType >= 2) && (dwLaunchType <= 5))
-                    this.SchedulingType_comboBox.SelectedIndex = (int)dwLaunchType - 2;
+                if ((dwLaunchType >= WHSGlobal.WHS_SCHED_ONCE) && (dwLaunchType <= WHSGlobal.WHS_SCHED_MONTHLY))
+                    this.SchedulingType_comboBox.SelectedIndex = (int)dwLaunchType - WHSGlobal.WHS_SCHED_ONCE;
                 else
                     this.SchedulingType_comboBox.SelectedIndex = 0;
                 switch (dwLaunchType)
                 {
-                    case 2: // once
+                    case WHSGlobal.WHS_SCHED_ONCE:
                         // For "once", dwLaunchTime is an absolute UTC time in seconds since
                         // 1970-01-01. It is turned into local time here, and OK turns it back with
                         // ToUniversalTime.
@@ -118,7 +118,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         this.LaunchTime_dateTimePicker.Value = dtLaunchDate;
                         this.LaunchDate_dateTimePicker.Value = dtLaunchDate;
                         break;
-                    case 3: // daily
+                    case WHSGlobal.WHS_SCHED_DAILY:
                         // For "daily", dwLaunchTime holds only the time of day, as seconds since
                         // midnight, with no time zone conversion. For example, 30600 is 08:30.
                         DateTime dtDaily = new DateTime(1970, 1, 1);
@@ -127,22 +127,22 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         // The day mask is inverted: a set bit means the scan does not run that
                         // day. So 0 checks all seven days. Bit 1 is Monday through bit 64 for
                         // Sunday, and OK builds the mask the same way.
-                        if ((dwOnDays & 1) == 0)
+                        if ((dwOnDays & WHSGlobal.SCHED_EXCLUDE_MONDAYS) == 0)
                             this.Monday_checkBox.Checked = true;
-                        if ((dwOnDays & 2) == 0)
+                        if ((dwOnDays & WHSGlobal.SCHED_EXCLUDE_TUESDAYS) == 0)
                             this.Tuesday_checkBox.Checked = true;
-                        if ((dwOnDays & 4) == 0)
+                        if ((dwOnDays & WHSGlobal.SCHED_EXCLUDE_WEDNESDAYS) == 0)
                             this.Wednesday_checkBox.Checked = true;
-                        if ((dwOnDays & 8) == 0)
+                        if ((dwOnDays & WHSGlobal.SCHED_EXCLUDE_THURSDAYS) == 0)
                             this.Thursday_checkBox.Checked = true;
-                        if ((dwOnDays & 16) == 0)
+                        if ((dwOnDays & WHSGlobal.SCHED_EXCLUDE_FRIDAYS) == 0)
                             this.Friday_checkBox.Checked = true;
-                        if ((dwOnDays & 32) == 0)
+                        if ((dwOnDays & WHSGlobal.SCHED_EXCLUDE_SATURDAYS) == 0)
                             this.Saturday_checkBox.Checked = true;
-                        if ((dwOnDays & 64) == 0)
+                        if ((dwOnDays & WHSGlobal.SCHED_EXCLUDE_SUNDAYS) == 0)
                             this.Sunday_checkBox.Checked = true;
                         break;
-                    case 4: // weekly
+                    case WHSGlobal.WHS_SCHED_WEEKLY:
                         // For "weekly", dwLaunchTime is the weekday index times 86400 plus the
                         // seconds into that day. Only the time-of-day part reaches the picker.
                         DateTime dtWeekly = new DateTime(1970, 1, 1);
@@ -153,7 +153,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         // index 2 (Tuesday) at 08:30.
                         this.LaunchWeekday_comboBox.SelectedIndex = (int)(dwLaunchTime/86400);
                         break;
-                    case 5: // monthly
+                    case WHSGlobal.WHS_SCHED_MONTHLY:
                         DateTime dtMonthly = new DateTime(1970, 1, 1);
                         dtMonthly = dtMonthly.AddSeconds(dwLaunchTime);
                         this.LaunchTime_dateTimePicker.Value = dtMonthly;
@@ -167,19 +167,19 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 }
                 // Sensitivity values are 1=low, 2=medium, 3=high. Any other value leaves all three
                 // buttons unchecked.
-                if (dwSensitivity==1)
+                if (dwSensitivity==WHSGlobal.WHS_LEVEL_EASY)
                     this.SensitivityLow_radioButton.Checked = true;
-                else if (dwSensitivity==2)
+                else if (dwSensitivity==WHSGlobal.WHS_LEVEL_STANDARD)
                     this.SensitivityMedium_radioButton.Checked = true;
-                else if (dwSensitivity==3)
+                else if (dwSensitivity==WHSGlobal.WHS_LEVEL_THOROUGH)
                     this.SensitivityHigh_radioButton.Checked = true;
                 // Action values are 0=report, 1=delete, 2=move to chest, matching the encoding OK
                 // uses.
-                if (dwOnInfected==0)
+                if (dwOnInfected==WHSGlobal.WHS_ACTION_NONE)
                     this.ActionReport_radioButton.Checked = true;
-                else if (dwOnInfected==1)
+                else if (dwOnInfected==WHSGlobal.WHS_ACTION_DELETE)
                     this.ActionDelete_radioButton.Checked = true;
-                else if (dwOnInfected==2)
+                else if (dwOnInfected==WHSGlobal.WHS_ACTION_CHEST)
                     this.ActionMove_radioButton.Checked = true;
                 if (bArchives==true)
                     this.checkBoxArchives.Checked = true;
@@ -196,19 +196,19 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 }
                 // Notification bits are 1 virus, 2 license expired, 4 update error, 8 protection
                 // off, 16 new version. OK rebuilds the mask from the boxes with the same bits.
-                if ((this.m_dwNotificationMask&1) == 1)
+                if ((this.m_dwNotificationMask&WHSGlobal.WHS_NOTIF_VIRUS) == WHSGlobal.WHS_NOTIF_VIRUS)
                     this.NotifVirus_checkBox.Checked = true;
-                if ((this.m_dwNotificationMask&2) == 2)
+                if ((this.m_dwNotificationMask&WHSGlobal.WHS_NOTIF_LICENSE) == WHSGlobal.WHS_NOTIF_LICENSE)
                     this.NotifLicenseExpired_checkBox.Checked = true;
-                if ((this.m_dwNotificationMask&4) == 4)
+                if ((this.m_dwNotificationMask&WHSGlobal.WHS_NOTIF_UPDATEERR) == WHSGlobal.WHS_NOTIF_UPDATEERR)
                     this.NotifErrorUpdate_checkBox.Checked = true;
-                if ((this.m_dwNotificationMask&8) == 8)
+                if ((this.m_dwNotificationMask&WHSGlobal.WHS_NOTIF_TURNEDOFF) == WHSGlobal.WHS_NOTIF_TURNEDOFF)
                     this.NotifProtectionOff_checkBox.Checked = true;
-                if ((this.m_dwNotificationMask&16) == 16)
+                if ((this.m_dwNotificationMask&WHSGlobal.WHS_NOTIF_NEWVER) == WHSGlobal.WHS_NOTIF_NEWVER)
                     this.NotifNewVer_checkBox.Checked = true;
 
                 // remove Licensing tab
-                if(sProduct == "WHS Edition")
+                if(sProduct == WHSGlobal.WHS_PRODUCT_WHS_LABEL)
                 {
                     // "WHS Edition" has no license page. Its key is never read, so the empty
                     // remembered key and the empty box keep OK from sending a license.
@@ -261,13 +261,13 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 this.Action_label.Text = sLocalized;
                 // Item order must stay once, daily, weekly, monthly. The index plus 2 is the
                 // launch type sent to and read from the computer.
-                String day_0 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeOnce_comboBox, "once");
-                String day_1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeDaily_comboBox, "daily");
-                String day_2 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeWeekly_comboBox, "weekly");
-                String day_3 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeMonthly_comboBox, "monthly");
+                String schedulingType_0 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeOnce_comboBox, "once");
+                String schedulingType_1 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeDaily_comboBox, "daily");
+                String schedulingType_2 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeWeekly_comboBox, "weekly");
+                String schedulingType_3 = WHSGlobal.GetResourceByID(WHSGlobal.IDS_SchedulingTypeMonthly_comboBox, "monthly");
                 // AddRange appends, so this method must run only once per form, or the items would
                 // repeat and the index mapping would shift.
-                this.SchedulingType_comboBox.Items.AddRange(new Object[4] { day_0, day_1, day_2, day_3 });
+                this.SchedulingType_comboBox.Items.AddRange(new Object[4] { schedulingType_0, schedulingType_1, schedulingType_2, schedulingType_3 });
                 sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ActionReport_radioButton, "&Report only");
                 this.ActionReport_radioButton.Text = sLocalized;
                 sLocalized = WHSGlobal.GetResourceByID(WHSGlobal.IDS_ActionMove_radioButton, "Move to &chest");
@@ -382,10 +382,10 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 uint dwOnDays = 0;
                 // Combo index 0..3 becomes launch type 2..5. This is the inverse of the mapping
                 // used on load.
-                dwLaunchType = (uint)this.SchedulingType_comboBox.SelectedIndex + 2;
+                dwLaunchType = (uint)this.SchedulingType_comboBox.SelectedIndex + WHSGlobal.WHS_SCHED_ONCE;
                 switch (dwLaunchType)
                 {
-                    case 2: // once
+                    case WHSGlobal.WHS_SCHED_ONCE:
                         // Combines the date from one picker with the hour and minute of the other.
                         // Seconds are dropped.
                         DateTime dt = new DateTime(this.LaunchDate_dateTimePicker.Value.Year, this.LaunchDate_dateTimePicker.Value.Month, this.LaunchDate_dateTimePicker.Value.Day);
@@ -398,14 +398,14 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         // Seconds since 1970-01-01 UTC.
                         dwLaunchTime = (uint)t.TotalSeconds;
                         break;
-                    case 3: // daily
+                    case WHSGlobal.WHS_SCHED_DAILY:
                         DateTime dtDaily = new DateTime(1970, 1, 1);
                         dtDaily = dtDaily.AddHours(this.LaunchTime_dateTimePicker.Value.Hour);
                         dtDaily = dtDaily.AddMinutes(this.LaunchTime_dateTimePicker.Value.Minute);
                         TimeSpan tDaily = dtDaily.Subtract(new DateTime(1970, 1, 1));
                         dwLaunchTime = (uint)tDaily.TotalSeconds;
                         break;
-                    case 4: // weekly
+                    case WHSGlobal.WHS_SCHED_WEEKLY:
                         DateTime dtWeekly = new DateTime(1970, 1, 1);
                         dtWeekly = dtWeekly.AddHours(this.LaunchTime_dateTimePicker.Value.Hour);
                         dtWeekly = dtWeekly.AddMinutes(this.LaunchTime_dateTimePicker.Value.Minute);
@@ -414,7 +414,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                         // Tuesday (2) at 08:30 gives 2*86400+30600 = 203400.
                         dwLaunchTime = (uint)(tWeekly.TotalSeconds + this.LaunchWeekday_comboBox.SelectedIndex * 86400);
                         break;
-                    case 5: // monthly
+                    case WHSGlobal.WHS_SCHED_MONTHLY:
                         DateTime dtMonthly = new DateTime(1970, 1, 1);
                         dtMonthly = dtMonthly.AddHours(this.LaunchTime_dateTimePicker.Value.Hour);
                         dtMonthly = dtMonthly.AddMinutes(this.LaunchTime_dateTimePicker.Value.Minute);
@@ -440,31 +440,31 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 // Unchecked days set the bit, so the mask lists excluded days. Leaving all seven
                 // unchecked gives 127.
                 if (this.Monday_checkBox.Checked==false)
-                    dwOnDays = dwOnDays | 1; // on monday (checkbox is not checked)
+                    dwOnDays = dwOnDays | WHSGlobal.SCHED_EXCLUDE_MONDAYS; // on monday (checkbox is not checked)
                 if (this.Tuesday_checkBox.Checked==false)
-                    dwOnDays = dwOnDays | 2; // on tuesday
+                    dwOnDays = dwOnDays | WHSGlobal.SCHED_EXCLUDE_TUESDAYS; // on tuesday
                 if (this.Wednesday_checkBox.Checked==false)
-                    dwOnDays = dwOnDays | 4; // on wednesday
+                    dwOnDays = dwOnDays | WHSGlobal.SCHED_EXCLUDE_WEDNESDAYS; // on wednesday
                 if (this.Thursday_checkBox.Checked==false)
-                    dwOnDays = dwOnDays | 8; // on thursday
+                    dwOnDays = dwOnDays | WHSGlobal.SCHED_EXCLUDE_THURSDAYS; // on thursday
                 if (this.Friday_checkBox.Checked==false)
-                    dwOnDays = dwOnDays | 16; // on friday
+                    dwOnDays = dwOnDays | WHSGlobal.SCHED_EXCLUDE_FRIDAYS; // on friday
                 if (this.Saturday_checkBox.Checked==false)
-                    dwOnDays = dwOnDays | 32; // on saturday
+                    dwOnDays = dwOnDays | WHSGlobal.SCHED_EXCLUDE_SATURDAYS; // on saturday
                 if (this.Sunday_checkBox.Checked==false)
-                    dwOnDays = dwOnDays | 64; // on sunday
+                    dwOnDays = dwOnDays | WHSGlobal.SCHED_EXCLUDE_SUNDAYS; // on sunday
                 if (this.SensitivityLow_radioButton.Checked==true)
-                    dwSensitivity = 1;
+                    dwSensitivity = WHSGlobal.WHS_LEVEL_EASY;
                 else if (this.SensitivityMedium_radioButton.Checked==true)
-                    dwSensitivity = 2;
+                    dwSensitivity = WHSGlobal.WHS_LEVEL_STANDARD;
                 else if (this.SensitivityHigh_radioButton.Checked==true)
-                    dwSensitivity = 3;
+                    dwSensitivity = WHSGlobal.WHS_LEVEL_THOROUGH;
                 if (this.ActionReport_radioButton.Checked==true)
-                    dwAction = 0;
+                    dwAction = WHSGlobal.WHS_ACTION_NONE;
                 else if (this.ActionDelete_radioButton.Checked==true)
-                    dwAction = 1;
+                    dwAction = WHSGlobal.WHS_ACTION_DELETE;
                 else if (this.ActionMove_radioButton.Checked==true)
-                    dwAction = 2;
+                    dwAction = WHSGlobal.WHS_ACTION_CHEST;
                 if (this.checkBoxArchives.Checked==true)
                     bArchives = true;
 
@@ -476,7 +476,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
 			    uint dwRes = WHSGlobal.NO_ERROR;
                 // The schedule is sent for every product except "Home Edition", only while the
                 // scheduler box is checked. Disabling is handled by the delete step that follows.
-                if ((this.m_sProduct != "Home Edition")&&(this.EnableScheduler_checkBox.Checked==true))
+                if ((this.m_sProduct != WHSGlobal.WHS_PRODUCT_HOME_LABEL)&&(this.EnableScheduler_checkBox.Checked==true))
                 {
                     // schedule task
 				    dwRes = WHSGlobal.whsScheduleTask(this.m_szComputerName, dwSensitivity, bArchives, dwAction, dwLaunchType, dwLaunchTime, dwOnDays);
@@ -529,15 +529,15 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
                 // Built from zero, so bits loaded from the computer that have no checkbox here are
                 // not kept.
                 if (this.NotifVirus_checkBox.Checked==true)
-                    dwNotificationMask = dwNotificationMask | 1;
+                    dwNotificationMask = dwNotificationMask | WHSGlobal.WHS_NOTIF_VIRUS;
                 if (this.NotifLicenseExpired_checkBox.Checked==true)
-                    dwNotificationMask = dwNotificationMask | 2;
+                    dwNotificationMask = dwNotificationMask | WHSGlobal.WHS_NOTIF_LICENSE;
                 if (this.NotifErrorUpdate_checkBox.Checked==true)
-                    dwNotificationMask = dwNotificationMask | 4;
+                    dwNotificationMask = dwNotificationMask | WHSGlobal.WHS_NOTIF_UPDATEERR;
                 if (this.NotifProtectionOff_checkBox.Checked==true)
-                    dwNotificationMask = dwNotificationMask | 8;
+                    dwNotificationMask = dwNotificationMask | WHSGlobal.WHS_NOTIF_TURNEDOFF;
                 if (this.NotifNewVer_checkBox.Checked==true)
-                    dwNotificationMask = dwNotificationMask | 16;
+                    dwNotificationMask = dwNotificationMask | WHSGlobal.WHS_NOTIF_NEWVER;
                 dwRes = WHSGlobal.whsSetNotificationMask(this.m_szComputerName, this.m_szGuid, dwNotificationMask);
                 if (dwRes!=WHSGlobal.NO_ERROR)
                 {
@@ -699,7 +699,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AvastTab
             {
                 // This runs again when Checked is reset below, with the box unchecked, so the
                 // message is shown only once.
-                if ((this.EnableScheduler_checkBox.Checked==true)&&(this.m_sProduct == "Home Edition"))
+                if ((this.EnableScheduler_checkBox.Checked==true)&&(this.m_sProduct == WHSGlobal.WHS_PRODUCT_HOME_LABEL))
                 {
                     String unavailable = WHSGlobal.GetResourceByID(WHSGlobal.IDS_WHS_ScheduleIsNotAvailable, "Scheduling is not available on computers with avast! Home Edition");
                     QMessageBox.Show(unavailable, "Avast! WHS Edition");
